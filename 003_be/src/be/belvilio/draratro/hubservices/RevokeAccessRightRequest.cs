@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.extensions;
+using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
+using Serializable = System.SerializableAttribute;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+	[@Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name="RevokeAccessRightRequestType", propOrder=new string[] {"request", "accessright"})]
+	[global::javax.xml.bind.annotation.XmlRootElement(name="RevokeAccessRightRequest", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v1")]
+	[global::IKVM.Attributes.Implements(new string[] {"java.io.Serializable"})]
+	public class RevokeAccessRightRequest : object
+	    , global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	{
+
+		private const long serialVersionUID = 1L;
+
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v1.RequestType request;
+
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v1.SelectRevokeAccessRightType accessright;
+
+		[global::IKVM.Attributes.LineNumberTable(47)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public RevokeAccessRightRequest(){
+		}
+
+		public virtual global::be.belvilio.draratro.hubservices.core.v1.RequestType getRequest(){
+			return request;
+		}
+
+		public virtual void setRequest(global::be.belvilio.draratro.hubservices.core.v1.RequestType value){
+			this.request = value;
+		}
+
+		public virtual global::be.belvilio.draratro.hubservices.core.v1.SelectRevokeAccessRightType getAccessright(){
+			return accessright;
+		}
+
+		public virtual void setAccessright(global::be.belvilio.draratro.hubservices.core.v1.SelectRevokeAccessRightType value){
+			this.accessright = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(RevokeAccessRightRequest i){
+			return global::java.io.Serializable.Cast(i);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j){
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext j){
+			GetObjectData(i, j);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected RevokeAccessRightRequest(SerializationInfo i, StreamingContext j){
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.extensions;
+using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
+using Serializable = System.SerializableAttribute;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+	[@Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name="RevokeAccessRightResponseType", propOrder=new string[] {"response", "acknowledge"})]
+	[global::javax.xml.bind.annotation.XmlRootElement(name="RevokeAccessRightResponse", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v1")]
+	[global::IKVM.Attributes.Implements(new string[] {"java.io.Serializable"})]
+	public class RevokeAccessRightResponse : object
+	    , global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	{
+
+		private const long serialVersionUID = 1L;
+
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v1.ResponseType response;
+
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v1.AcknowledgeType acknowledge;
+
+		[global::IKVM.Attributes.LineNumberTable(47)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public RevokeAccessRightResponse(){
+		}
+
+		public virtual global::be.belvilio.draratro.hubservices.core.v1.ResponseType getResponse(){
+			return response;
+		}
+
+		public virtual void setResponse(global::be.belvilio.draratro.hubservices.core.v1.ResponseType value){
+			this.response = value;
+		}
+
+		public virtual global::be.belvilio.draratro.hubservices.core.v1.AcknowledgeType getAcknowledge(){
+			return acknowledge;
+		}
+
+		public virtual void setAcknowledge(global::be.belvilio.draratro.hubservices.core.v1.AcknowledgeType value){
+			this.acknowledge = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(RevokeAccessRightResponse i){
+			return global::java.io.Serializable.Cast(i);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j){
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext j){
+			GetObjectData(i, j);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected RevokeAccessRightResponse(SerializationInfo i, StreamingContext j){
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+
+}

@@ -1,0 +1,40 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using java.io;
+using java.util;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+	[System.Serializable]
+	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlType(Name = "AccessRightListType", PropOrder = new string[]
+	{
+		"accessrights"
+	})]
+	[XmlRootElement(Name = "AccessRightListType")]
+	public class AccessRightListType : java.lang.Object, Serializable.__Interface
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public AccessRightListType()
+		{
+		}
+
+		[Signature("()Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v1/AccessRightType;>;")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual List getAccessrights()
+		{
+			if (accessrights == null)
+			{
+				accessrights = new ArrayList();
+			}
+			return accessrights;
+		}
+
+		[Signature("Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v1/AccessRightType;>;")]
+		[XmlElement(Name = "accessright")]
+		protected internal List accessrights;
+
+		private const long serialVersionUID = 1L;
+	}
+}

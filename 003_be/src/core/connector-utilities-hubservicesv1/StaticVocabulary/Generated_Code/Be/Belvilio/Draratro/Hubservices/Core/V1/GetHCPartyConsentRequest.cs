@@ -1,0 +1,72 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.@internal;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+using java.io;
+using Serialization = ikvm.@internal.Serialization;
+using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+	[System.Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "GetHCPartyConsentRequestType", propOrder = new string[]
+	{
+		"request",
+		"select"
+	})]
+	[XmlRootElement(name = "GetHCPartyConsentRequest", @namespace = "http://www.draratro.belvilio.be/hubservices/protocol/v1")]
+	public class GetHCPartyConsentRequest : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
+	{
+		[XmlElement(required = true)]
+		protected internal RequestType request;
+		[XmlElement(required = true)]
+		protected internal SelectGetHCPartyConsentType select;
+		private const long serialVersionUID = 1L;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public GetHCPartyConsentRequest()
+		{
+		}
+
+		public virtual RequestType getRequest()
+		{
+			return this.request;
+		}
+
+		public virtual void setRequest(RequestType value)
+		{
+			this.request = value;
+		}
+
+		public virtual SelectGetHCPartyConsentType getSelect()
+		{
+			return this.select;
+		}
+
+		public virtual void setSelect(SelectGetHCPartyConsentType value)
+		{
+			this.select = value;
+		}
+
+		[SecurityCritical]
+		[HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			Serialization.writeObject(this, info);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[HideFromJava]
+		protected GetHCPartyConsentRequest(SerializationInfo info, StreamingContext context)
+		{
+			Serialization.readObject(this, info);
+		}
+	}
+}

@@ -1,0 +1,84 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.@internal;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+using java.io;
+using Serialization = ikvm.@internal.Serialization;
+using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+	[System.Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "GetHCPartyResponseType", propOrder = new string[]
+	{
+		"response",
+		"acknowledge",
+		"hcparty"
+	})]
+	[XmlRootElement(name = "GetHCPartyResponse", @namespace = "http://www.draratro.belvilio.be/hubservices/protocol/v1")]
+	public class GetHCPartyResponse : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
+	{
+		[XmlElement(required = true)]
+		protected internal ResponseType response;
+		[XmlElement(required = true)]
+		protected internal AcknowledgeType acknowledge;
+		protected internal HCPartyAdaptedType hcparty;
+		private const long serialVersionUID = 1L;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public GetHCPartyResponse()
+		{
+		}
+
+		public virtual ResponseType getResponse()
+		{
+			return this.response;
+		}
+
+		public virtual void setResponse(ResponseType value)
+		{
+			this.response = value;
+		}
+
+		public virtual AcknowledgeType getAcknowledge()
+		{
+			return this.acknowledge;
+		}
+
+		public virtual void setAcknowledge(AcknowledgeType value)
+		{
+			this.acknowledge = value;
+		}
+
+		public virtual HCPartyAdaptedType getHcparty()
+		{
+			return this.hcparty;
+		}
+
+		public virtual void setHcparty(HCPartyAdaptedType value)
+		{
+			this.hcparty = value;
+		}
+
+		[SecurityCritical]
+		[HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			Serialization.writeObject(this, info);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[HideFromJava]
+		protected GetHCPartyResponse(SerializationInfo info, StreamingContext context)
+		{
+			Serialization.readObject(this, info);
+		}
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+    [global::System.Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=8/5/0/2, Culture=neutral, PublicKeyToken=00d957d768bec828;", "FIELD"}})]
+    [global::javax.xml.bind.annotation.XmlType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "PutAccessRightResponseType", "propOrder", new object[] {(byte)91, "response", "acknowledge"}})]
+    [global::javax.xml.bind.annotation.XmlRootElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "PutAccessRightResponse", "namespace", "http://www.draratro.belvilio.be/hubservices/protocol/v1"})]
+    [global::IKVM.Attributes.Implements(new string[] {"java.io.Serializable"})]
+    public class PutAccessRightResponse : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
+    {
+        private const long serialVersionUID = (long)1L;
+        [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
+        protected internal global::be.belvilio.draratro.hubservices.core.v1.ResponseType response;
+        [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
+        protected internal global::be.belvilio.draratro.hubservices.core.v1.AcknowledgeType acknowledge;
+        
+        [global::IKVM.Attributes.LineNumberTable((ushort)47)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public PutAccessRightResponse()
+        {
+        }
+        
+        public virtual global::be.belvilio.draratro.hubservices.core.v1.ResponseType getResponse()
+        {
+            return this.response;
+        }
+        
+        public virtual void setResponse(global::be.belvilio.draratro.hubservices.core.v1.ResponseType value)
+        {
+            this.response = value;
+        }
+        
+        public virtual global::be.belvilio.draratro.hubservices.core.v1.AcknowledgeType getAcknowledge()
+        {
+            return this.acknowledge;
+        }
+        
+        public virtual void setAcknowledge(global::be.belvilio.draratro.hubservices.core.v1.AcknowledgeType value)
+        {
+            this.acknowledge = value;
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(PutAccessRightResponse i)
+        {
+            global::java.io.Serializable j;
+            j = global::java.io.Serializable.Cast(i);
+            return j;
+        }
+        
+        [global::System.Security.SecurityCritical]
+        [global::IKVM.Attributes.HideFromJava]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+        {
+            global::ikvm.@internal.Serialization.writeObject(this, i);
+        }
+        
+        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        {
+          GetObjectData(p0, p1);
+        }
+        
+        [global::IKVM.Attributes.HideFromJava]
+        protected PutAccessRightResponse(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+        {
+            global::ikvm.@internal.Serialization.readObject(this, i);
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+    [global::System.Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=8/5/0/2, Culture=neutral, PublicKeyToken=00d957d768bec828;", "FIELD"}})]
+    [global::javax.xml.bind.annotation.XmlType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "PutPatientConsentRequestType", "propOrder", new object[] {(byte)91, "request", "consent"}})]
+    [global::javax.xml.bind.annotation.XmlRootElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "PutPatientConsentRequest", "namespace", "http://www.draratro.belvilio.be/hubservices/protocol/v1"})]
+    [global::IKVM.Attributes.Implements(new string[] {"java.io.Serializable"})]
+    public class PutPatientConsentRequest : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
+    {
+        private const long serialVersionUID = (long)1L;
+        [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
+        protected internal global::be.belvilio.draratro.hubservices.core.v1.RequestType request;
+        [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
+        protected internal global::be.belvilio.draratro.hubservices.core.v1.ConsentType consent;
+        
+        [global::IKVM.Attributes.LineNumberTable((ushort)47)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public PutPatientConsentRequest()
+        {
+        }
+        
+        public virtual global::be.belvilio.draratro.hubservices.core.v1.RequestType getRequest()
+        {
+            return this.request;
+        }
+        
+        public virtual void setRequest(global::be.belvilio.draratro.hubservices.core.v1.RequestType value)
+        {
+            this.request = value;
+        }
+        
+        public virtual global::be.belvilio.draratro.hubservices.core.v1.ConsentType getConsent()
+        {
+            return this.consent;
+        }
+        
+        public virtual void setConsent(global::be.belvilio.draratro.hubservices.core.v1.ConsentType value)
+        {
+            this.consent = value;
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(PutPatientConsentRequest i)
+        {
+            global::java.io.Serializable j;
+            j = global::java.io.Serializable.Cast(i);
+            return j;
+        }
+        
+        [global::System.Security.SecurityCritical]
+        [global::IKVM.Attributes.HideFromJava]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+        {
+            global::ikvm.@internal.Serialization.writeObject(this, i);
+        }
+        
+        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        {
+          GetObjectData(p0, p1);
+        }
+        
+        [global::IKVM.Attributes.HideFromJava]
+        protected PutPatientConsentRequest(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+        {
+            global::ikvm.@internal.Serialization.readObject(this, i);
+        }
+    }
+}

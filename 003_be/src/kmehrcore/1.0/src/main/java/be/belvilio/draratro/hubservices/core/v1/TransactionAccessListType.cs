@@ -1,0 +1,66 @@
+using be.belvilio.draratro.standards.kmehr.id.v1;
+using be.belvilio.draratro.standards.kmehr.schema.v1;
+using javax.xml.bind.annotation;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+namespace be.belvilio.draratro.hubservices.core.v1
+{
+    [Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [global::javax.xml.bind.annotation.XmlType(name = "TransactionAccessListType", propOrder = new string[]
+	{
+		"transactionaccesses"
+	})]
+    [global::javax.xml.bind.annotation.XmlRootElement(name = "TransactionAccessListType")]
+    public class TransactionAccessListType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+    {
+        private const long serialVersionUID = 1L;
+
+        [global::javax.xml.bind.annotation.XmlElement(name = "transactionaccess")]
+        protected internal global::java.util.List transactionaccesses;
+
+        public TransactionAccessListType()
+        {
+        }
+
+        public virtual global::java.util.List getTransactionaccesses()
+        {
+            if (this.transactionaccesses == null)
+            {
+                this.transactionaccesses = new global::java.util.ArrayList();
+            }
+            return this.transactionaccesses;
+        }
+
+        [global::IKVM.Attributes.HideFromJavaAttribute]
+        public static implicit operator global::java.io.Serializable(TransactionAccessListType i)
+        {
+            global::java.io.Serializable _other = new global::java.io.Serializable();
+            _other.SetJavaPeer(i);
+            return _other;
+        }
+
+        [global::System.Security.SecurityCritical,
+         global::IKVM.Attributes.HideFromJavaAttribute]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.writeObject(this, info);
+        }
+        [global::System.Security.SecurityCritical,
+         global::IKVM.Attributes.HideFromJavaAttribute]
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        {
+            GetObjectData(p0, p1);
+        }
+
+        [global::System.Security.SecurityCritical,
+         global::IKVM.Attributes.HideFromJavaAttribute]
+        protected TransactionAccessListType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.readObject(this, info);
+        }
+
+    }
+}

@@ -1,0 +1,45 @@
+#pragma warning disable 1591
+
+namespace be.belvilio.draratro.hubservices.core.v3
+{
+	[global::System.Serializable, global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD), global::javax.xml.bind.annotation.XmlType(name="Paginationrequestinfo", propOrder=new string[] {"index"})]
+	public class Paginationrequestinfo : java.lang.Object, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(42)]
+		public Paginationrequestinfo() : base()
+		{
+		}
+		
+		private const long serialVersionUID = 1L;
+		
+		protected internal int index;
+		
+		public virtual int getIndex()
+		{
+			return this.index;
+		}
+		
+		public virtual void setIndex(int value)
+		{
+			this.index = value;
+		}
+		
+		[global::System.Security.SecurityCritical, global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			GetObjectData(p0, p1);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected Paginationrequestinfo(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+}

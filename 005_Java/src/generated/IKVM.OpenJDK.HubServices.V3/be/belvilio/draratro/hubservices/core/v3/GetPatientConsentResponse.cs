@@ -1,0 +1,102 @@
+namespace be.belvilio.draratro.hubservices.core.v3 {
+    [System.Serializable]
+    [javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
+        (byte)64, 
+        "Ljavax/xml/bind/annotation/XmlAccessorType;", 
+        "value", 
+        new object[] {
+            (byte)101, 
+            "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=8/5/0/2, Culture=neutral, PublicKeyToken=00d957d768bec828;", 
+            "FIELD"}})]
+    [javax.xml.bind.annotation.XmlTypeAttribute(new object[] {
+        (byte)64, 
+        "Ljavax/xml/bind/annotation/XmlType;", 
+        "name", 
+        "GetPatientConsentResponseType", 
+        "propOrder", 
+        new object[] {
+            (byte)91, 
+            "response", 
+            "acknowledge", 
+            "consent"}})]
+    [javax.xml.bind.annotation.XmlRootElementAttribute(new object[] {
+        (byte)64, 
+        "Ljavax/xml/bind/annotation/XmlRootElement;", 
+        "name", 
+        "GetPatientConsentResponse", 
+        "namespace", 
+        "http://www.draratro.belvilio.be/hubservices/protocol/v3"})]
+    [IKVM.Attributes.ImplementsAttribute(new string[] {
+        "java.io.Serializable"})]
+    public class GetPatientConsentResponse : java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable {
+        
+        private const long serialVersionUID = 1L;
+        
+        [javax.xml.bind.annotation.XmlElementAttribute(new object[] {
+            (byte)64, 
+            "Ljavax/xml/bind/annotation/XmlElement;", 
+            "required", 
+            true})]
+        protected internal ResponseType response;
+        
+        [javax.xml.bind.annotation.XmlElementAttribute(new object[] {
+            (byte)64, 
+            "Ljavax/xml/bind/annotation/XmlElement;", 
+            "required", 
+            true})]
+        protected internal AcknowledgeType acknowledge;
+        
+        protected internal ConsentType consent;
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTableAttribute((ushort)49)]
+        public GetPatientConsentResponse() {
+        }
+        
+        public virtual ResponseType getResponse() {
+            return response;
+        }
+        
+        public virtual void setResponse(ResponseType value) {
+            response = value;
+        }
+        
+        public virtual AcknowledgeType getAcknowledge() {
+            return acknowledge;
+        }
+        
+        public virtual void setAcknowledge(AcknowledgeType value) {
+            acknowledge = value;
+        }
+        
+        public virtual ConsentType getConsent() {
+            return consent;
+        }
+        
+        public virtual void setConsent(ConsentType value) {
+            consent = value;
+        }
+        
+        [IKVM.Attributes.HideFromJavaAttribute()]
+        public static implicit operator java.io.Serializable(GetPatientConsentResponse i) {
+            java.io.Serializable j;
+            j.__n419d09ce27d40ccf8a2fb2a7 = i;
+            return j;
+        }
+        
+        [System.Security.SecurityCritical()]
+        [IKVM.Attributes.HideFromJavaAttribute()]
+        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j) {
+            ikvm.@internal.Serialization.writeObject(this, i);
+        }
+        
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1) {
+            this.GetObjectData(p0, p1);
+        }
+        
+        [IKVM.Attributes.HideFromJavaAttribute()]
+        protected GetPatientConsentResponse(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j) {
+            ikvm.@internal.Serialization.readObject(this, i);
+        }
+    }
+}

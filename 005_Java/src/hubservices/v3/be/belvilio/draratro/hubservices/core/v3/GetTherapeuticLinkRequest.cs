@@ -1,0 +1,59 @@
+namespace be.belvilio.draratro.hubservices.core.v3 {
+	using Serializable = System.SerializableAttribute;
+	using SecurityCritical = System.Security.SecurityCriticalAttribute;
+	using ISerializable = System.Runtime.Serialization.ISerializable;
+	
+	
+	[Serializable()]
+	[global::javax.xml.bind.annotation.XmlAccessorType(value=global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name="GetTherapeuticLinkRequestType", propOrder=new string[] {
+			"request", 
+			"select"})]
+	[global::javax.xml.bind.annotation.XmlRootElement(name="GetTherapeuticLinkRequest", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
+	public class GetTherapeuticLinkRequest : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable {
+		private const long serialVersionUID = (long)1;
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v3.RequestType request;
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v3.SelectGetHCPartyPatientConsentType select;
+		[global::IKVM.Attributes.LineNumberTable(47)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public GetTherapeuticLinkRequest() {
+		}
+		
+		public virtual global::be.belvilio.draratro.hubservices.core.v3.RequestType getRequest()
+		{
+			return request;
+		}
+		public virtual void setRequest(global::be.belvilio.draratro.hubservices.core.v3.RequestType value)
+		{
+			request = value;
+		}
+		public virtual global::be.belvilio.draratro.hubservices.core.v3.SelectGetHCPartyPatientConsentType getSelect()
+		{
+			return select;
+		}
+		public virtual void setSelect(global::be.belvilio.draratro.hubservices.core.v3.SelectGetHCPartyPatientConsentType value)
+		{
+			select = value;
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(GetTherapeuticLinkRequest i) {
+			global::java.io.Serializable j;
+			j.__n419d09ce27d40ccf8a2fb2a7 = i;
+			return j;
+		}
+		[SecurityCritical, global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j) {
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+		void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			this.GetObjectData(p0, p1);
+		}
+		[global::IKVM.Attributes.HideFromJava]
+		protected GetTherapeuticLinkRequest(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j) {
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+}

@@ -1,0 +1,69 @@
+namespace be.belvilio.draratro.hubservices.core.v3 {
+	using Serializable = System.SerializableAttribute;
+	using SecurityCritical = System.Security.SecurityCriticalAttribute;
+	using ISerializable = System.Runtime.Serialization.ISerializable;
+	
+	
+	[Serializable()]
+	[global::javax.xml.bind.annotation.XmlAccessorType(value=global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name="GetTherapeuticLinkResponseType", propOrder=new string[] {
+			"response", 
+			"acknowledge", 
+			"therapeuticlinklist"})]
+	[global::javax.xml.bind.annotation.XmlRootElement(name="GetTherapeuticLinkResponse", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
+	public class GetTherapeuticLinkResponse : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable {
+		private const long serialVersionUID = (long)1;
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v3.ResponseType response;
+		[global::javax.xml.bind.annotation.XmlElement(required=true)]
+		protected internal global::be.belvilio.draratro.hubservices.core.v3.AcknowledgeType acknowledge;
+		protected internal global::be.belvilio.draratro.hubservices.core.v3.TherapeuticLinkListType therapeuticlinklist;
+		[global::IKVM.Attributes.LineNumberTable(49)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public GetTherapeuticLinkResponse() {
+		}
+		
+		public virtual global::be.belvilio.draratro.hubservices.core.v3.ResponseType getResponse()
+		{
+			return response;
+		}
+		public virtual void setResponse(global::be.belvilio.draratro.hubservices.core.v3.ResponseType value)
+		{
+			response = value;
+		}
+		public virtual global::be.belvilio.draratro.hubservices.core.v3.AcknowledgeType getAcknowledge()
+		{
+			return acknowledge;
+		}
+		public virtual void setAcknowledge(global::be.belvilio.draratro.hubservices.core.v3.AcknowledgeType value)
+		{
+			acknowledge = value;
+		}
+		public virtual global::be.belvilio.draratro.hubservices.core.v3.TherapeuticLinkListType getTherapeuticlinklist()
+		{
+			return therapeuticlinklist;
+		}
+		public virtual void setTherapeuticlinklist(global::be.belvilio.draratro.hubservices.core.v3.TherapeuticLinkListType value)
+		{
+			therapeuticlinklist = value;
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(GetTherapeuticLinkResponse i) {
+			global::java.io.Serializable j;
+			j.__n419d09ce27d40ccf8a2fb2a7 = i;
+			return j;
+		}
+		[SecurityCritical, global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j) {
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+		void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			this.GetObjectData(p0, p1);
+		}
+		[global::IKVM.Attributes.HideFromJava]
+		protected GetTherapeuticLinkResponse(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j) {
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+}

@@ -1,0 +1,134 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using be.draratro.technicalconnector.adapter;
+using be.belvilio.draratro.standards.kmehr.lanvifen.id.v1;
+using be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+using org.joda.time;
+
+namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
+{
+	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlType(Name = "RequestType", PropOrder = new string[]
+	{
+		"id",
+		"author",
+		"date",
+		"time",
+		"maxrows"
+	})]
+	[Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	[Serializable]
+	public class RequestType : Object, java.io.Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		[XmlElement(Required = true)]
+		protected internal IDKMEHR id;
+
+		[XmlElement(Required = true)]
+		protected internal AuthorType author;
+
+		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlJavaTypeAdapter(typeof(XmlDateNoTzAdapter))]
+		[XmlSchemaType(Name = "date")]
+		protected internal org.joda.time.DateTime date;
+
+		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlJavaTypeAdapter(typeof(XmlTimeNoTzAdapter))]
+		[XmlSchemaType(Name = "time")]
+		protected internal org.joda.time.DateTime time;
+
+		protected internal java.math.BigDecimal maxrows;
+
+		public virtual IDKMEHR getId()
+		{
+			return this.id;
+		}
+
+		public virtual void setId(IDKMEHR value)
+		{
+			this.id = value;
+		}
+
+		public virtual AuthorType getAuthor()
+		{
+			return this.author;
+		}
+
+		public virtual void setAuthor(AuthorType value)
+		{
+			this.author = value;
+		}
+
+		public virtual org.joda.time.DateTime getDate()
+		{
+			return this.date;
+		}
+
+		public virtual void setDate(org.joda.time.DateTime value)
+		{
+			this.date = value;
+		}
+
+		public virtual org.joda.time.DateTime getTime()
+		{
+			return this.time;
+		}
+
+		public virtual void setTime(org.joda.time.DateTime value)
+		{
+			this.time = value;
+		}
+
+		public virtual java.math.BigDecimal getMaxrows()
+		{
+			return this.maxrows;
+		}
+
+		public virtual void setMaxrows(java.math.BigDecimal value)
+		{
+			this.maxrows = value;
+		}
+
+		[LineNumberTable(58), MethodImpl(MethodImplOptions.NoInlining)]
+		public RequestType()
+		{
+		}
+
+		[HideFromJava]
+		void ISerializable.GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		{
+			this.GetObjectData(P_0, P_1);
+		}
+
+		[HideFromJava]
+		public static implicit operator java.io.Serializable(RequestType obj)
+		{
+			java.io.Serializable result;
+			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			return result;
+		}
+
+		[SecurityCritical, HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, P_0);
+		}
+
+		[HideFromJava]
+		protected RequestType(SerializationInfo P_0, StreamingContext P_1)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, P_0);
+		}
+	}
+}
