@@ -1,0 +1,9 @@
+using System;
+
+namespace be.belvilio.draratro.standards.kmehr.id.v1
+{
+	[Serializable]
+	public class IDKMEHR : java.lang.Object, java.io.Serializable.__Interface
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace be.belvilio.draratro.standards.kmehr.schema.v1
+{
+	[Serializable]
+	public class AuthorType : java.lang.Object, java.io.Serializable.__Interface
+	{
+	}
+}

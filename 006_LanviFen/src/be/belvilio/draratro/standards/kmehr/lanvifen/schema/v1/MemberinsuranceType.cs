@@ -1,0 +1,9 @@
+using System;
+
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
+{
+	[Serializable]
+	public class MemberinsuranceType : java.lang.Object, java.io.Serializable.__Interface
+	{
+	}
+}

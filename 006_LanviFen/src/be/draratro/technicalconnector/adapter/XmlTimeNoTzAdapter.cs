@@ -1,0 +1,6 @@
+namespace be.draratro.technicalconnector.adapter
+{
+	public class XmlTimeNoTzAdapter
+	{
+	}
+}

@@ -1,0 +1,25 @@
+// Stand-in for java.io.Serializable as IKVM exposes it (not served here): a struct that
+// carries the object it was converted from, with the interface the classes implement.
+namespace java.io
+{
+	public struct Serializable
+	{
+		public object __n419d09ce27d40ccf8a2fb2a7;
+
+		public interface __Interface
+		{
+		}
+
+		public static Serializable Cast(object obj)
+		{
+			Serializable result;
+			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			return result;
+		}
+
+		public void SetJavaPeer(object obj)
+		{
+			__n419d09ce27d40ccf8a2fb2a7 = obj;
+		}
+	}
+}
