@@ -1,0 +1,13 @@
+using System;
+
+namespace be.belvilio.draratro.hubservices.core.v3
+{
+	// The v3 protocol uses the v1 class unchanged.
+	[Serializable]
+	public class DeclareTransactionRequest : global::be.belvilio.draratro.hubservices.core.v1.DeclareTransactionRequest
+	{
+		public DeclareTransactionRequest()
+		{
+		}
+	}
+}

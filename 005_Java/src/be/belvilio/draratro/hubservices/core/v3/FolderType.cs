@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+
+namespace be.belvilio.draratro.hubservices.core.v3
+{
+	// The v3 protocol uses the v1 class unchanged.
+	[Serializable]
+	public class FolderType : global::be.belvilio.draratro.hubservices.core.v1.FolderType
+	{
+		public FolderType()
+		{
+		}
+
+		[HideFromJava]
+		protected FolderType(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace be.belvilio.draratro.hubservices.core.v3
+{
+	[Serializable]
+	public class SelectGetLatestUpdateType : global::java.lang.Object, global::java.io.Serializable.__Interface
+	{
+		public SelectGetLatestUpdateType()
+		{
+		}
+	}
+}
