@@ -53,16 +53,16 @@ namespace Connector.Tests
         }
 
         [Fact]
-        public void J10_MemberDataConsultationIsACommonsSendMessage()
+        public void J10_MemberDataConsultationRequestAndResponseTravelAsThemselves()
         {
             MemberDataFactory factory = new MemberDataFactory();
 
             MemberDataConsultationRequest request = factory.createMemberDataConsultationRequest();
             MemberDataConsultationResponse response = factory.createMemberDataConsultationResponse();
 
-            Assert.IsAssignableFrom<be.belvilio.draratro.lanvifen.commons.protocol.v3.SendRequestType>(request);
-            Assert.IsAssignableFrom<be.belvilio.draratro.lanvifen.commons.protocol.v3.SendResponseType>(response);
             Assert.NotSame(request, factory.createMemberDataConsultationRequest());
+            Assert.IsType<MemberDataConsultationRequest>(SerializationTests.RoundTrip(request));
+            Assert.IsType<MemberDataConsultationResponse>(SerializationTests.RoundTrip(response));
         }
     }
 }

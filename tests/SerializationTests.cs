@@ -22,7 +22,7 @@ namespace Connector.Tests
             typeof(v3.Paginationrequestinfo)
         };
 
-        private static T RoundTrip<T>(T value)
+        internal static T RoundTrip<T>(T value)
         {
             DataContractSerializer serializer = new DataContractSerializer(typeof(T), KnownTypes);
             using (MemoryStream stream = new MemoryStream())
