@@ -2,6 +2,8 @@ using be.belvilio.draratro.hubservices.core.v1;
 using be.belvilio.draratro.standards.kmehr.cd.v1;
 using be.belvilio.draratro.standards.kmehr.id.v1;
 using be.belvilio.draratro.standards.kmehr.schema.v1;
+using System.IO;
+using System.Xml.Serialization;
 using Xunit;
 using DateTime = org.joda.time.DateTime;
 
@@ -36,6 +38,15 @@ namespace Connector.Tests
             return hcparty;
         }
 
+        // Written and read back by the XML serializer that the dotnet client classes' attributes target.
+        private static T ThroughXmlSerializer<T>(T value)
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, value);
+            return (T)serializer.Deserialize(new StringReader(writer.ToString()));
+        }
+
         [Fact]
         public void J1_PutGetListRevokeDeclareAndPublishTransactions()
         {
@@ -64,6 +75,9 @@ namespace Connector.Tests
             Assert.Equal("72010112345", list.getSelect().getPatient().getIds().get(0));
             Assert.Same(begin, list.getSelect().getTransaction().getBegindate());
             Assert.Same(searchtype, list.getSelect().getSearchtype());
+            GetTransactionListRequest written = ThroughXmlSerializer(list);
+            Assert.NotNull(written.getRequest());
+            Assert.NotNull(written.getSelect());
 
             TransactionBaseType transaction = factory.createTransactionBaseType();
             IDKMEHR transactionId = new IDKMEHR();
@@ -143,6 +157,7 @@ namespace Connector.Tests
             getPatient.setRequest(NewRequest());
             getPatient.setSelect(patientSelect);
             Assert.Same(patient, getPatient.getSelect().getPatient());
+            Assert.NotNull(ThroughXmlSerializer(getPatient).getSelect());
             GetPatientResponse patientAnswer = factory.createGetPatientResponse();
             patientAnswer.setPatient(person);
             Assert.Same(person, patientAnswer.getPatient());
@@ -225,6 +240,7 @@ namespace Connector.Tests
             GetTherapeuticLinkResponse linkAnswer = factory.createGetTherapeuticLinkResponse();
             linkAnswer.setTherapeuticlinklist(links);
             Assert.Same(link, linkAnswer.getTherapeuticlinklist().getTherapeuticlinks().get(0));
+            Assert.NotNull(ThroughXmlSerializer(linkAnswer).getTherapeuticlinklist());
 
             TransactionIdType transaction = factory.createTransactionIdType();
             HcpartyType grantee = factory.createHcpartyType();
@@ -270,6 +286,7 @@ namespace Connector.Tests
             Assert.Same(patient, request.getSelect().getPatient());
             Assert.Same(begin, request.getSelect().getBegindate());
             Assert.Same(end, request.getSelect().getEnddate());
+            Assert.NotNull(ThroughXmlSerializer(request).getSelect());
 
             TransactionWithSpecificTime transaction = factory.createTransactionWithSpecificTime();
             transaction.getIds().add(new IDKMEHR());

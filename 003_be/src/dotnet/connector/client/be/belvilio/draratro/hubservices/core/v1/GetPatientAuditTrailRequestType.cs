@@ -9,10 +9,10 @@ namespace be.belvilio.draratro.hubservices.core.v1 {
         private const long serialVersionUID = 1L;
         
         /// <remarks/>
-        protected internal RequestType request;
+        public RequestType request;
         
         /// <remarks/>
-        protected internal SelectGetPatientAuditTrailType select;
+        public SelectGetPatientAuditTrailType select;
         
         public virtual RequestType getRequest() {
             return request;

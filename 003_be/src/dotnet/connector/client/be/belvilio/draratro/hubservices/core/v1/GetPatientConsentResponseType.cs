@@ -9,13 +9,13 @@ namespace be.belvilio.draratro.hubservices.core.v1 {
         private const long serialVersionUID = 1L;
         
         /// <remarks/>
-        protected internal ResponseType response;
+        public ResponseType response;
         
         /// <remarks/>
-        protected internal AcknowledgeType acknowledge;
+        public AcknowledgeType acknowledge;
         
         /// <remarks/>
-        protected internal ConsentType consent;
+        public ConsentType consent;
         
         public virtual ResponseType getResponse() {
             return response;

@@ -9,13 +9,13 @@ namespace be.belvilio.draratro.hubservices.core.v1 {
         private const long serialVersionUID = 1L;
         
         /// <remarks/>
-        protected internal ResponseType response;
+        public ResponseType response;
         
         /// <remarks/>
-        protected internal AcknowledgeType acknowledge;
+        public AcknowledgeType acknowledge;
         
         /// <remarks/>
-        protected internal be.belvilio.draratro.standards.kmehr.schema.v1.PersonType patient;
+        public be.belvilio.draratro.standards.kmehr.schema.v1.PersonType patient;
         
         public virtual ResponseType getResponse() {
             return response;
