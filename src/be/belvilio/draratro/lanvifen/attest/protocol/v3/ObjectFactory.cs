@@ -25,7 +25,7 @@ namespace be.belvilio.draratro.lanvifen.attest.protocol.v3 {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::javax.xml.bind.annotation.XmlElementDecl(@namespace="urn:be:belvilio:draratro:lanvifen:attest:protocol:v3", name="SendAttestationRequest")]
 		public virtual global::javax.xml.bind.JAXBElement createSendAttestationRequest(global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendRequestType value) {
-			return new global::javax.xml.bind.JAXBElement(ObjectFactory._SendAttestationRequest_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendRequestType>.Value, default(global::java.lang.Class), (object)value);
+			return new global::javax.xml.bind.JAXBElement(ObjectFactory._SendAttestationRequest_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendRequestType>.Value, default(global::java.lang.Class), value);
 		}
 		
 		/// <summary>Create a <see cref="global::javax.xml.bind.JAXBElement" /> wrapping a <see cref="global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType" /></summary>
@@ -34,7 +34,7 @@ namespace be.belvilio.draratro.lanvifen.attest.protocol.v3 {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::javax.xml.bind.annotation.XmlElementDecl(@namespace="urn:be:belvilio:draratro:lanvifen:attest:protocol:v3", name="SendAttestationResponse")]
 		public virtual global::javax.xml.bind.JAXBElement createSendAttestationResponse(global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType value) {
-			return new global::javax.xml.bind.JAXBElement(ObjectFactory._SendAttestationResponse_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType>.Value, default(global::java.lang.Class), (object)value);
+			return new global::javax.xml.bind.JAXBElement(ObjectFactory._SendAttestationResponse_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType>.Value, default(global::java.lang.Class), value);
 		}
 		
 		/// <summary>Create a <see cref="global::javax.xml.bind.JAXBElement" /> wrapping a <see cref="global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendRequestType" /></summary>
@@ -43,7 +43,7 @@ namespace be.belvilio.draratro.lanvifen.attest.protocol.v3 {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::javax.xml.bind.annotation.XmlElementDecl(@namespace="urn:be:belvilio:draratro:lanvifen:attest:protocol:v3", name="CancelAttestationRequest")]
 		public virtual global::javax.xml.bind.JAXBElement createCancelAttestationRequest(global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendRequestType value) {
-			return new global::javax.xml.bind.JAXBElement(ObjectFactory._CancelAttestationRequest_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendRequestType>.Value, default(global::java.lang.Class), (object)value);
+			return new global::javax.xml.bind.JAXBElement(ObjectFactory._CancelAttestationRequest_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendRequestType>.Value, default(global::java.lang.Class), value);
 		}
 		
 		/// <summary>Create a <see cref="global::javax.xml.bind.JAXBElement" /> wrapping a <see cref="global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType" /></summary>
@@ -52,7 +52,7 @@ namespace be.belvilio.draratro.lanvifen.attest.protocol.v3 {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::javax.xml.bind.annotation.XmlElementDecl(@namespace="urn:be:belvilio:draratro:lanvifen:attest:protocol:v3", name="CancelAttestationResponse")]
 		public virtual global::javax.xml.bind.JAXBElement createCancelAttestationResponse(global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType value) {
-			return new global::javax.xml.bind.JAXBElement(ObjectFactory._CancelAttestationResponse_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType>.Value, default(global::java.lang.Class), (object)value);
+			return new global::javax.xml.bind.JAXBElement(ObjectFactory._CancelAttestationResponse_QNAME, global::ikvm.@internal.ClassLiteral<global::be.belvilio.draratro.lanvifen.commons.protocol.v4.SendResponseType>.Value, default(global::java.lang.Class), value);
 		}
 		
 		static ObjectFactory() {
