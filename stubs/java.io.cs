@@ -4,7 +4,7 @@ namespace java.io
 {
 	public struct Serializable
 	{
-		public object __n419d09ce27d40ccf8a2fb2a7;
+		public object __ref;
 
 		public interface __Interface
 		{
@@ -13,13 +13,13 @@ namespace java.io
 		public static Serializable Cast(object obj)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 
 		public void SetJavaPeer(object obj)
 		{
-			__n419d09ce27d40ccf8a2fb2a7 = obj;
+			__ref = obj;
 		}
 	}
 }

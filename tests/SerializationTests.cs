@@ -114,9 +114,9 @@ namespace Connector.Tests
             java.io.Serializable fromPeer = ids;
             java.io.Serializable fromField = patient;
 
-            Assert.Same(select, fromCast.__n419d09ce27d40ccf8a2fb2a7);
-            Assert.Same(ids, fromPeer.__n419d09ce27d40ccf8a2fb2a7);
-            Assert.Same(patient, fromField.__n419d09ce27d40ccf8a2fb2a7);
+            Assert.Same(select, fromCast.__ref);
+            Assert.Same(ids, fromPeer.__ref);
+            Assert.Same(patient, fromField.__ref);
         }
     }
 }

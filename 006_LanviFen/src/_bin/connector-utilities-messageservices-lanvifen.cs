@@ -90,7 +90,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.ResponseType c)
 		{
 			java.io.Serializable __dummy;
-			__dummy.@__n419d09ce27d40ccf8a2fb2a7 = c;
+			__dummy.__ref = c;
 			return __dummy;
 		}
 
@@ -173,7 +173,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.RetrieveTransactionRequest c)
 		{
 			java.io.Serializable __dummy;
-			__dummy.@__n419d09ce27d40ccf8a2fb2a7 = c;
+			__dummy.__ref = c;
 			return __dummy;
 		}
 
@@ -268,7 +268,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.RetrieveTransactionResponse c)
 		{
 			java.io.Serializable __dummy;
-			__dummy.@__n419d09ce27d40ccf8a2fb2a7 = c;
+			__dummy.__ref = c;
 			return __dummy;
 		}
 
@@ -337,7 +337,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.SelectRetrieveTransactionType c)
 		{
 			java.io.Serializable __dummy;
-			__dummy.@__n419d09ce27d40ccf8a2fb2a7 = c;
+			__dummy.__ref = c;
 			return __dummy;
 		}
 
@@ -420,7 +420,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.SendTransactionRequest c)
 		{
 			java.io.Serializable __dummy;
-			__dummy.@__n419d09ce27d40ccf8a2fb2a7 = c;
+			__dummy.__ref = c;
 			return __dummy;
 		}
 
@@ -515,7 +515,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.SendTransactionResponse c)
 		{
 			java.io.Serializable __dummy;
-			__dummy.@__n419d09ce27d40ccf8a2fb2a7 = c;
+			__dummy.__ref = c;
 			return __dummy;
 		}
 

@@ -115,7 +115,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		public static implicit operator java.io.Serializable(RequestType obj)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

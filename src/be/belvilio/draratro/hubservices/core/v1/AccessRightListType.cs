@@ -8,11 +8,11 @@ namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[System.Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "AccessRightListType", PropOrder = new string[]
+	[XmlType(name = "AccessRightListType", propOrder = new string[]
 	{
 		"accessrights"
 	})]
-	[XmlRootElement(Name = "AccessRightListType")]
+	[XmlRootElement(name = "AccessRightListType")]
 	public class AccessRightListType : java.lang.Object, Serializable.__Interface
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -32,7 +32,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
 
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v1/AccessRightType;>;")]
-		[XmlElement(Name = "accessright")]
+		[XmlElement(name = "accessright")]
 		protected internal List accessrights;
 
 		private const long serialVersionUID = 1L;

@@ -7,13 +7,13 @@ namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[System.Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "AccessRightType", PropOrder = new string[]
+	[XmlType(name = "AccessRightType", propOrder = new string[]
 	{
 		"transaction",
 		"hcparty",
 		"cd"
 	})]
-	[XmlRootElement(Name = "AccessRightType")]
+	[XmlRootElement(name = "AccessRightType")]
 	public class AccessRightType : java.lang.Object, Serializable.__Interface
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,13 +51,13 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			cd = value;
 		}
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal TransactionIdType transaction;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal HcpartyType hcparty;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal CDACCESSRIGHT cd;
 
 		private const long serialVersionUID = 1L;

@@ -8,7 +8,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[System.Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "AcknowledgeType", PropOrder = new string[]
+	[XmlType(name = "AcknowledgeType", propOrder = new string[]
 	{
 		"iscomplete",
 		"errors"
@@ -41,7 +41,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			return errors;
 		}
 
-		[XmlElement(Name = "error")]
+		[XmlElement(name = "error")]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/schema/v1/ErrorType;>;")]
 		protected internal List errors;
 

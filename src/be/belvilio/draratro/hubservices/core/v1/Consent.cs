@@ -8,7 +8,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[System.Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "", PropOrder = new string[]
+	[XmlType(name = "", propOrder = new string[]
 	{
 		"cds"
 	})]
@@ -30,7 +30,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			return cds;
 		}
 
-		[XmlElement(Name = "cd")]
+		[XmlElement(name = "cd")]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDCONSENT;>;")]
 		protected internal List cds;
 

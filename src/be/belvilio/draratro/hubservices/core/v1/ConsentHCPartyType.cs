@@ -10,14 +10,14 @@ namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[System.Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "ConsentHCPartyType", PropOrder = new string[]
+	[XmlType(name = "ConsentHCPartyType", propOrder = new string[]
 	{
 		"hcparty",
 		"signdate",
 		"revokedate",
 		"author"
 	})]
-	[XmlRootElement(Name = "ConsentHCPartyType")]
+	[XmlRootElement(name = "ConsentHCPartyType")]
 	public class ConsentHCPartyType : java.lang.Object, Serializable.__Interface
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,17 +65,17 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			author = value;
 		}
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal HCPartyIdType hcparty;
 
-		[XmlElement(Type = typeof(string))]
+		[XmlElement(type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(XmlDateAdapter))]
-		[XmlSchemaType(Name = "date")]
+		[XmlSchemaType(name = "date")]
 		protected internal DateTime signdate;
 
-		[XmlElement(Type = typeof(string))]
+		[XmlElement(type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(XmlDateAdapter))]
-		[XmlSchemaType(Name = "date")]
+		[XmlSchemaType(name = "date")]
 		protected internal DateTime revokedate;
 
 		protected internal AuthorType author;

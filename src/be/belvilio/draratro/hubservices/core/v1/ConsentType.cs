@@ -12,7 +12,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[System.Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "ConsentType", PropOrder = new string[]
+	[XmlType(name = "ConsentType", propOrder = new string[]
 	{
 		"patient",
 		"cds",
@@ -20,7 +20,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		"revokedate",
 		"author"
 	})]
-	[XmlRootElement(Name = "ConsentType")]
+	[XmlRootElement(name = "ConsentType")]
 	public class ConsentType : java.lang.Object, Serializable.__Interface
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -79,21 +79,21 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			author = value;
 		}
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal PatientIdType patient;
 
-		[XmlElement(Required = true, Name = "cd")]
+		[XmlElement(required = true, name = "cd")]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDCONSENT;>;")]
 		protected internal List cds;
 
-		[XmlElement(Type = typeof(string))]
-		[XmlSchemaType(Name = "date")]
+		[XmlElement(type = typeof(string))]
+		[XmlSchemaType(name = "date")]
 		[XmlJavaTypeAdapter(typeof(XmlDateAdapter))]
 		protected internal DateTime signdate;
 
-		[XmlSchemaType(Name = "date")]
+		[XmlSchemaType(name = "date")]
 		[XmlJavaTypeAdapter(typeof(XmlDateAdapter))]
-		[XmlElement(Type = typeof(string))]
+		[XmlElement(type = typeof(string))]
 		protected internal DateTime revokedate;
 
 		protected internal AuthorType author;

@@ -6,12 +6,12 @@ namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[System.Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "DeclareTransactionRequestType", PropOrder = new string[]
+	[XmlType(name = "DeclareTransactionRequestType", propOrder = new string[]
 	{
 		"request",
 		"kmehrheader"
 	})]
-	[XmlRootElement(Name = "DeclareTransactionRequest", Namespace = "http://www.draratro.belvilio.be/hubservices/protocol/v1")]
+	[XmlRootElement(name = "DeclareTransactionRequest", @namespace = "http://www.draratro.belvilio.be/hubservices/protocol/v1")]
 	public class DeclareTransactionRequest : java.lang.Object, Serializable.__Interface
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,10 +39,10 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			kmehrheader = value;
 		}
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal RequestType request;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal KmehrHeaderDeclareTransaction kmehrheader;
 
 		private const long serialVersionUID = 1L;

@@ -14,12 +14,12 @@ namespace be.belvilio.draratro.hubservices.core.v1
 	{
 		[HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		private const global::System.Int64 serialVersionUID = (global::System.Int64)1L;
+		private const global::System.Int64 serialVersionUID = 1L;
 
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDHCPARTY;>;")]
 		[XmlElement(name = "id")]
@@ -70,22 +70,22 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(HcpartyType i)
+		public static implicit operator global::java.io.Serializable(HcpartyType value)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = value;
 			return result;
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected HcpartyType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+		protected HcpartyType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -40,9 +40,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(PatientIdType i)
+		public static implicit operator global::java.io.Serializable(PatientIdType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 	
 	    [global::System.Security.SecurityCritical]
@@ -52,9 +52,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			ikvm.@internal.Serialization.writeObject(this, info);
 	    }
 	
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

@@ -10,7 +10,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
     [global::IKVM.Attributes.Implements(new string[] {"java.io.Serializable"})]
     public class PutHCPartyRequest : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
     {
-        private const long serialVersionUID = (long)1L;
+        private const long serialVersionUID = 1L;
         [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
         protected internal global::be.belvilio.draratro.hubservices.core.v1.RequestType request;
         [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
@@ -43,29 +43,27 @@ namespace be.belvilio.draratro.hubservices.core.v1
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(PutHCPartyRequest i)
+        public static implicit operator global::java.io.Serializable(PutHCPartyRequest value)
         {
-            global::java.io.Serializable j;
-            j = global::java.io.Serializable.Cast(i);
-            return j;
+            return global::java.io.Serializable.Cast(value);
         }
         
         [global::System.Security.SecurityCritical]
         [global::IKVM.Attributes.HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
         
-        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-          GetObjectData(p0, p1);
+          GetObjectData(info, context);
         }
         
         [global::IKVM.Attributes.HideFromJava]
-        protected PutHCPartyRequest(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j)
+        protected PutHCPartyRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

@@ -57,9 +57,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			this.patient = value;
 		}
 
-		public static implicit operator java.io.Serializable(PutPatientResponse p)
+		public static implicit operator java.io.Serializable(PutPatientResponse value)
 		{
-			return java.io.Serializable.Cast(p);
+			return java.io.Serializable.Cast(value);
 		}
 
         [System.Security.SecurityCritical]
@@ -68,9 +68,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 		
 		

@@ -44,9 +44,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			this.therapeuticlink = value;
 		}
 
-		public static implicit operator java.io.Serializable(PutTherapeuticLinkRequest p)
+		public static implicit operator java.io.Serializable(PutTherapeuticLinkRequest value)
 		{
-			return java.io.Serializable.Cast(p);
+			return java.io.Serializable.Cast(value);
 		}
 
         [System.Security.SecurityCritical]
@@ -55,9 +55,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
 			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 		
 		

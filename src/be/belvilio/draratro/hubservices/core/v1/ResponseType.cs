@@ -83,23 +83,23 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(ResponseType i){
-			return global::java.io.Serializable.Cast(i);
+		public static implicit operator global::java.io.Serializable(ResponseType value){
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j){
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context){
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext j){
-			GetObjectData(i, j);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context){
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected ResponseType(SerializationInfo i, StreamingContext j){
-			global::ikvm.@internal.Serialization.readObject(this, i);
+		protected ResponseType(SerializationInfo info, StreamingContext context){
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 

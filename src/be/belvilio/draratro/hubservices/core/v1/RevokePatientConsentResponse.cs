@@ -47,23 +47,23 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(RevokePatientConsentResponse i){
-			return global::java.io.Serializable.Cast(i);
+		public static implicit operator global::java.io.Serializable(RevokePatientConsentResponse value){
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j){
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context){
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext j){
-			GetObjectData(i, j);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context){
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected RevokePatientConsentResponse(SerializationInfo i, StreamingContext j){
-			global::ikvm.@internal.Serialization.readObject(this, i);
+		protected RevokePatientConsentResponse(SerializationInfo info, StreamingContext context){
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 

@@ -10,13 +10,13 @@ namespace be.belvilio.draratro.hubservices.core.v1
     
     [Serializable]
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-    [XmlType(Name = "SelectGetPatientType", PropOrder = new string[] { "patient" })]
+    [XmlType(name = "SelectGetPatientType", propOrder = new string[] { "patient" })]
     [Implements(new string[] { "java.io.Serializable" })]
 	public class SelectGetPatientType : Object, java.io.Serializable.__Interface, ISerializable
 	{
 
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal PatientIdType patient;
 
         
@@ -37,27 +37,27 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
     
         [HideFromJava]
-		public static implicit operator java.io.Serializable(SelectGetPatientType i)
+		public static implicit operator java.io.Serializable(SelectGetPatientType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
         [HideFromJava]
         [System.Security.SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object) this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
         [HideFromJava]
-		protected SelectGetPatientType(SerializationInfo i, StreamingContext j)
+		protected SelectGetPatientType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object) this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -10,16 +10,16 @@ namespace be.belvilio.draratro.hubservices.core.v1
     
     [Serializable]
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-    [XmlType(Name = "SelectGetTransactionListType", PropOrder = new string[] { "patient", "transaction", "searchtype" })]
+    [XmlType(name = "SelectGetTransactionListType", propOrder = new string[] { "patient", "transaction", "searchtype" })]
     [Implements(new string[] { "java.io.Serializable" })]
 	public class SelectGetTransactionListType : Object, java.io.Serializable.__Interface, ISerializable
 	{
 
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal PatientIdType patient;
 		protected internal TransactionWithPeriodType transaction;
-		[XmlSchemaType(Name = "string")]
+		[XmlSchemaType(name = "string")]
 		protected internal LocalSearchType searchtype;
 
         
@@ -60,27 +60,27 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
     
         [HideFromJava]
-		public static implicit operator java.io.Serializable(SelectGetTransactionListType i)
+		public static implicit operator java.io.Serializable(SelectGetTransactionListType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
         [HideFromJava]
         [System.Security.SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object) this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
         [HideFromJava]
-		protected SelectGetTransactionListType(SerializationInfo i, StreamingContext j)
+		protected SelectGetTransactionListType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object) this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

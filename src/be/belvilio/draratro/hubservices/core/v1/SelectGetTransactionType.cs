@@ -10,15 +10,15 @@ namespace be.belvilio.draratro.hubservices.core.v1
     
     [Serializable]
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-    [XmlType(Name = "SelectGetTransactionType", PropOrder = new string[] { "patient", "transaction" })]
+    [XmlType(name = "SelectGetTransactionType", propOrder = new string[] { "patient", "transaction" })]
     [Implements(new string[] { "java.io.Serializable" })]
 	public class SelectGetTransactionType : Object, java.io.Serializable.__Interface, ISerializable
 	{
 
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal PatientIdType patient;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal TransactionBaseType transaction;
 
         
@@ -49,27 +49,27 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
     
         [HideFromJava]
-		public static implicit operator java.io.Serializable(SelectGetTransactionType i)
+		public static implicit operator java.io.Serializable(SelectGetTransactionType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
         [HideFromJava]
         [System.Security.SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object) this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
         [HideFromJava]
-		protected SelectGetTransactionType(SerializationInfo i, StreamingContext j)
+		protected SelectGetTransactionType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object) this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

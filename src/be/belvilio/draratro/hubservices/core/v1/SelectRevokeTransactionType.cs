@@ -10,15 +10,15 @@ namespace be.belvilio.draratro.hubservices.core.v1
     
     [Serializable]
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-    [XmlType(Name = "SelectRevokeTransactionType", PropOrder = new string[] { "patient", "transaction" })]
+    [XmlType(name = "SelectRevokeTransactionType", propOrder = new string[] { "patient", "transaction" })]
     [Implements(new string[] { "java.io.Serializable" })]
 	public class SelectRevokeTransactionType : Object, java.io.Serializable.__Interface, ISerializable
 	{
 
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal PatientIdType patient;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal TransactionIdType transaction;
 
         
@@ -49,27 +49,27 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
     
         [HideFromJava]
-		public static implicit operator java.io.Serializable(SelectRevokeTransactionType i)
+		public static implicit operator java.io.Serializable(SelectRevokeTransactionType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
         [HideFromJava]
         [System.Security.SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object) this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
         [HideFromJava]
-		protected SelectRevokeTransactionType(SerializationInfo i, StreamingContext j)
+		protected SelectRevokeTransactionType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object) this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -12,13 +12,13 @@ namespace be.belvilio.draratro.hubservices.core.v1
     
     [Serializable]
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-    [XmlType(Name = "TherapeuticLinkListType", PropOrder = new string[] { "therapeuticlinks" })]
+    [XmlType(name = "TherapeuticLinkListType", propOrder = new string[] { "therapeuticlinks" })]
     [Implements(new string[] { "java.io.Serializable" })]
 	public class TherapeuticLinkListType : Object, java.io.Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v1/TherapeuticLinkType;>;")]
-		[XmlElement(Name = "therapeuticlink")]
+		[XmlElement(name = "therapeuticlink")]
 		protected internal java.util.List therapeuticlinks;
 
         
@@ -41,27 +41,27 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
 
         [HideFromJava]
-		public static implicit operator java.io.Serializable(TherapeuticLinkListType i)
+		public static implicit operator java.io.Serializable(TherapeuticLinkListType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
         [HideFromJava]
         [System.Security.SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object) this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
         [HideFromJava]
-		protected TherapeuticLinkListType(SerializationInfo i, StreamingContext j)
+		protected TherapeuticLinkListType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object) this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -13,25 +13,25 @@ namespace be.belvilio.draratro.hubservices.core.v1
     
     [Serializable]
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-    [XmlType(Name = "TherapeuticLinkType", PropOrder = new string[] { "patient", "hcparty", "cd", "startdate", "enddate", "comment" })]
-    [XmlRootElement(Name = "TherapeuticLinkType")]
+    [XmlType(name = "TherapeuticLinkType", propOrder = new string[] { "patient", "hcparty", "cd", "startdate", "enddate", "comment" })]
+    [XmlRootElement(name = "TherapeuticLinkType")]
     [Implements(new string[] { "java.io.Serializable" })]
 	public class TherapeuticLinkType : Object, java.io.Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal PatientIdType patient;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal HCPartyIdType hcparty;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal be.belvilio.draratro.standards.kmehr.cd.v1.CDTHERAPEUTICLINK cd;
-		[XmlElement(Type = typeof(string))]
+		[XmlElement(type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(XmlDateAdapter))]
-		[XmlSchemaType(Name = "date")]
+		[XmlSchemaType(name = "date")]
 		protected internal org.joda.time.DateTime startdate;
-		[XmlElement(Type = typeof(string))]
+		[XmlElement(type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(XmlDateAdapter))]
-		[XmlSchemaType(Name = "date")]
+		[XmlSchemaType(name = "date")]
 		protected internal org.joda.time.DateTime enddate;
 		protected internal string comment;
 
@@ -103,27 +103,27 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
     
         [HideFromJava]
-		public static implicit operator java.io.Serializable(TherapeuticLinkType i)
+		public static implicit operator java.io.Serializable(TherapeuticLinkType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
         [HideFromJava]
         [System.Security.SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext j)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object) this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
         [HideFromJava]
-		protected TherapeuticLinkType(SerializationInfo i, StreamingContext j)
+		protected TherapeuticLinkType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object) this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -48,10 +48,10 @@ namespace be.belvilio.draratro.hubservices.core.v1
         }
 
         [global::IKVM.Attributes.HideFromJavaAttribute]
-        public static implicit operator global::java.io.Serializable(TransactionBaseType i)
+        public static implicit operator global::java.io.Serializable(TransactionBaseType value)
         {
             global::java.io.Serializable _other = new global::java.io.Serializable();
-            _other.SetJavaPeer(i);
+            _other.SetJavaPeer(value);
             return _other;
         }
 
@@ -63,9 +63,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
         }
         [global::System.Security.SecurityCritical,
          global::IKVM.Attributes.HideFromJavaAttribute]
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         [global::System.Security.SecurityCritical,

@@ -113,8 +113,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 
         public virtual void setIscomplete(bool value)
         {
-            bool flag = value;
-            this.iscomplete = flag;
+            this.iscomplete = value;
         }
 
         public virtual bool isIsvalidated()
@@ -124,8 +123,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 
         public virtual void setIsvalidated(bool value)
         {
-            bool flag = value;
-            this.isvalidated = flag;
+            this.isvalidated = value;
         }
 
         public virtual global::org.joda.time.DateTime getRecorddatetime()
@@ -139,10 +137,10 @@ namespace be.belvilio.draratro.hubservices.core.v1
         }
 
         [global::IKVM.Attributes.HideFromJavaAttribute]
-        public static implicit operator global::java.io.Serializable(TransactionSummaryType i)
+        public static implicit operator global::java.io.Serializable(TransactionSummaryType value)
         {
             global::java.io.Serializable _other = new global::java.io.Serializable();
-            _other.SetJavaPeer(i);
+            _other.SetJavaPeer(value);
             return _other;
         }
 
@@ -154,9 +152,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
         }
         [global::System.Security.SecurityCritical,
          global::IKVM.Attributes.HideFromJavaAttribute]
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         [global::System.Security.SecurityCritical,

@@ -17,27 +17,27 @@ using List = java.util.List;
 namespace be.belvilio.draratro.hubservices.core.v1
 {
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-	[XmlType(Name="transactionWithSpecificTime", PropOrder=(new string[]{"ids", "cds", "date", "time", "author"}))]
+	[XmlType(name="transactionWithSpecificTime", propOrder=(new string[]{"ids", "cds", "date", "time", "author"}))]
 	[Implements(new string[]{"java.io.Serializable"})]
 	[global::System.Serializable]
 	public class TransactionWithSpecificTime : global::java.lang.Object, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDKMEHR;>;")]
-		[XmlElement(Name="id", Required=true)]
+		[XmlElement(name="id", required=true)]
 		protected internal List ids;
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDTRANSACTION;>;")]
-		[XmlElement(Name="cd", Required=true)]
+		[XmlElement(name="cd", required=true)]
 		protected internal List cds;
-		[XmlElement(Required=true, Type=typeof(string))]
-		[XmlSchemaType(Name="date")]
+		[XmlElement(required=true, type=typeof(string))]
+		[XmlSchemaType(name="date")]
 		[XmlJavaTypeAdapter(typeof(XmlDateAdapter))]
 		protected internal global::org.joda.time.DateTime date;
-		[XmlElement(Required=true, Type=typeof(string))]
-		[XmlSchemaType(Name="time")]
+		[XmlElement(required=true, type=typeof(string))]
+		[XmlSchemaType(name="time")]
 		[XmlJavaTypeAdapter(typeof(XmlTimeAdapter))]
 		protected internal global::org.joda.time.DateTime time;
-		[XmlElement(Required=true)]
+		[XmlElement(required=true)]
 		protected internal global::be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType author;
 		
 		[LineNumberTable(60)]
@@ -108,9 +108,9 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		}
 		
 		[HideFromJava]
-		public static implicit operator Serializable(TransactionWithSpecificTime i)
+		public static implicit operator Serializable(TransactionWithSpecificTime value)
 		{
-			return Serializable.Cast(i);
+			return Serializable.Cast(value);
 		}
 		
 		[HideFromJava]

@@ -80,7 +80,7 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(GetPatientAuditTrailResponse i) {
             java.io.Serializable j;
-            j.__n419d09ce27d40ccf8a2fb2a7 = i;
+            j.__ref = i;
             return j;
         }
         

@@ -41,7 +41,7 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(GetTransactionSetRequest i) {
 			global::java.io.Serializable j;
-			j.__n419d09ce27d40ccf8a2fb2a7 = i;
+			j.__ref = i;
 			return j;
 		}
 		[SecurityCritical, global::IKVM.Attributes.HideFromJava]
