@@ -78,25 +78,25 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
         }
         
         [IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator java.io.Serializable(GetPatientAuditTrailResponse i) {
+        public static implicit operator java.io.Serializable(GetPatientAuditTrailResponse value) {
             java.io.Serializable j;
-            j.__ref = i;
+            j.__ref = value;
             return j;
         }
         
         [System.Security.SecurityCritical()]
         [IKVM.Attributes.HideFromJavaAttribute()]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j) {
-            ikvm.@internal.Serialization.writeObject(this, i);
+        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
         
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1) {
-            this.GetObjectData(p0, p1);
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
+            this.GetObjectData(info, context);
         }
         
         [IKVM.Attributes.HideFromJavaAttribute()]
-        protected GetPatientAuditTrailResponse(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j) {
-            ikvm.@internal.Serialization.readObject(this, i);
+        protected GetPatientAuditTrailResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
+            ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

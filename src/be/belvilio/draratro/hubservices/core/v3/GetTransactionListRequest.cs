@@ -11,7 +11,7 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
 			"select"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name="GetTransactionListRequest", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
 	public class GetTransactionListRequest : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable {
-		private const long serialVersionUID = (long)1;
+		private const long serialVersionUID = 1;
 		[global::javax.xml.bind.annotation.XmlElement(required=true)]
 		protected internal global::be.belvilio.draratro.hubservices.core.v3.RequestListType request;
 		[global::javax.xml.bind.annotation.XmlElement(required=true)]
@@ -39,21 +39,21 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(GetTransactionListRequest i) {
+		public static implicit operator global::java.io.Serializable(GetTransactionListRequest value) {
 			global::java.io.Serializable j;
-			j.__ref = i;
+			j.__ref = value;
 			return j;
 		}
 		[SecurityCritical, global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j) {
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
-		void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-			this.GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			this.GetObjectData(info, context);
 		}
 		[global::IKVM.Attributes.HideFromJava]
-		protected GetTransactionListRequest(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext j) {
-			global::ikvm.@internal.Serialization.readObject(this, i);
+		protected GetTransactionListRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

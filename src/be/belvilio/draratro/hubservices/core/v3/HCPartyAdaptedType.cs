@@ -13,19 +13,19 @@ using org.joda.time;
 namespace be.belvilio.draratro.hubservices.core.v3
 {
 	[Serializable]
-	[XmlRootElement(Name = "HCPartyAdaptedType")]
-	[XmlType(Name = "HCPartyAdaptedType", PropOrder = new string[] { "ids", "cds", "firstname", "familyname", "name", "addresses", "telecoms", "recorddatetime" })]
+	[XmlRootElement(name = "HCPartyAdaptedType")]
+	[XmlType(name = "HCPartyAdaptedType", propOrder = new string[] { "ids", "cds", "firstname", "familyname", "name", "addresses", "telecoms", "recorddatetime" })]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new string[] { "java.io.Serializable" })]
 	public class HCPartyAdaptedType : global::java.lang.Object, ISerializable, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Name = "id", Required = true)]
+		[XmlElement(name = "id", required = true)]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDHCPARTY;>;")]
 		protected internal global::java.util.List ids;
 
-		[XmlElement(Name = "cd", Required = true)]
+		[XmlElement(name = "cd", required = true)]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDHCPARTY;>;")]
 		protected internal global::java.util.List cds;
 
@@ -36,16 +36,16 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		protected internal string name;
 
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/schema/v1/AddressType;>;")]
-		[XmlElement(Name = "address")]
+		[XmlElement(name = "address")]
 		protected internal global::java.util.List addresses;
 
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/schema/v1/TelecomType;>;")]
-		[XmlElement(Name = "telecom")]
+		[XmlElement(name = "telecom")]
 		protected internal global::java.util.List telecoms;
 
 		[XmlJavaTypeAdapter(typeof(XmlDateTimeAdapter))]
-		[XmlSchemaType(Name = "dateTime")]
-		[XmlElement(Type = typeof(global::java.lang.String), Required = true)]
+		[XmlSchemaType(name = "dateTime")]
+		[XmlElement(type = typeof(global::java.lang.String), required = true)]
 		protected internal global::org.joda.time.DateTime recorddatetime;
 
 		[LineNumberTable(73)]
@@ -167,20 +167,20 @@ namespace be.belvilio.draratro.hubservices.core.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo p0, StreamingContext p1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected HCPartyAdaptedType(SerializationInfo p0, StreamingContext p1)
+		protected HCPartyAdaptedType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

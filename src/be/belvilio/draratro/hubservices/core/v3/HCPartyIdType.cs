@@ -10,15 +10,15 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.draratro.hubservices.core.v3
 {
 	[Serializable]
-	[XmlRootElement(Name = "HCPartyIdType")]
-	[XmlType(Name = "HCPartyIdType", PropOrder = new string[] { "ids" })]
+	[XmlRootElement(name = "HCPartyIdType")]
+	[XmlType(name = "HCPartyIdType", propOrder = new string[] { "ids" })]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new string[] { "java.io.Serializable" })]
 	public class HCPartyIdType : global::java.lang.Object, ISerializable, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Name = "id", Required = true)]
+		[XmlElement(name = "id", required = true)]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDHCPARTY;>;")]
 		protected internal global::java.util.List ids;
 
@@ -51,20 +51,20 @@ namespace be.belvilio.draratro.hubservices.core.v3
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo p0, StreamingContext p1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected HCPartyIdType(SerializationInfo p0, StreamingContext p1)
+		protected HCPartyIdType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -10,18 +10,18 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.draratro.hubservices.core.v3
 {
 	[Serializable]
-	[XmlType(Name = "hcpartyType", PropOrder = new string[] { "ids", "cds" })]
+	[XmlType(name = "hcpartyType", propOrder = new string[] { "ids", "cds" })]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new string[] { "java.io.Serializable" })]
 	public class HcpartyType : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Name = "id")]
+		[XmlElement(name = "id")]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDHCPARTY;>;")]
 		protected internal global::java.util.List ids;
 
-		[XmlElement(Name = "cd")]
+		[XmlElement(name = "cd")]
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDHCPARTY;>;")]
 		protected internal global::java.util.List cds;
 
@@ -70,20 +70,20 @@ namespace be.belvilio.draratro.hubservices.core.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo p0, StreamingContext p1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected HcpartyType(SerializationInfo p0, StreamingContext p1)
+		protected HcpartyType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

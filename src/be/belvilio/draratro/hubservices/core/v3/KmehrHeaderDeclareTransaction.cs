@@ -10,15 +10,15 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.draratro.hubservices.core.v3
 {
 	[Serializable]
-	[XmlRootElement(Name = "KmehrHeaderDeclareTransaction")]
-	[XmlType(Name = "KmehrHeaderDeclareTransactionType", PropOrder = new string[] { "folder" })]
+	[XmlRootElement(name = "KmehrHeaderDeclareTransaction")]
+	[XmlType(name = "KmehrHeaderDeclareTransactionType", propOrder = new string[] { "folder" })]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new string[] { "java.io.Serializable" })]
 	public class KmehrHeaderDeclareTransaction : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal FolderType folder;
 
 		[LineNumberTable(45)]
@@ -44,20 +44,20 @@ namespace be.belvilio.draratro.hubservices.core.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo p0, StreamingContext p1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected KmehrHeaderDeclareTransaction(SerializationInfo p0, StreamingContext p1)
+		protected KmehrHeaderDeclareTransaction(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -10,7 +10,7 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.draratro.hubservices.core.v3
 {
 	[Serializable]
-	[XmlType(Name = "LatestUpdateListType", PropOrder = new string[] { "latestupdates" })]
+	[XmlType(name = "LatestUpdateListType", propOrder = new string[] { "latestupdates" })]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new string[] { "java.io.Serializable" })]
 	public class LatestUpdateListType : global::java.lang.Object, ISerializable, global::java.io.Serializable.__Interface
@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		private const long serialVersionUID = 1L;
 
 		[Signature("Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v3/Latestupdate;>;")]
-		[XmlElement(Name = "latestupdate")]
+		[XmlElement(name = "latestupdate")]
 		protected internal global::java.util.List latestupdates;
 
 		[LineNumberTable(59)]
@@ -50,20 +50,20 @@ namespace be.belvilio.draratro.hubservices.core.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo p0, StreamingContext p1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected LatestUpdateListType(SerializationInfo p0, StreamingContext p1)
+		protected LatestUpdateListType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -14,29 +14,29 @@ using org.joda.time;
 namespace be.belvilio.draratro.hubservices.core.v3
 {
 	[Serializable]
-	[XmlType(Name = "", PropOrder = new string[] { "patient", "cd", "version", "createdatetime", "updatedatetime" })]
+	[XmlType(name = "", propOrder = new string[] { "patient", "cd", "version", "createdatetime", "updatedatetime" })]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Implements(new string[] { "java.io.Serializable" })]
 	public class Latestupdate : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal PatientIdType patient;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal CDTRANSACTION cd;
 
 		protected internal string version;
 
 		[XmlJavaTypeAdapter(typeof(XmlDateTimeAdapter))]
-		[XmlSchemaType(Name = "dateTime")]
-		[XmlElement(Type = typeof(global::java.lang.String))]
+		[XmlSchemaType(name = "dateTime")]
+		[XmlElement(type = typeof(global::java.lang.String))]
 		protected internal global::org.joda.time.DateTime createdatetime;
 
 		[XmlJavaTypeAdapter(typeof(XmlDateTimeAdapter))]
-		[XmlSchemaType(Name = "dateTime")]
-		[XmlElement(Type = typeof(global::java.lang.String), Required = true)]
+		[XmlSchemaType(name = "dateTime")]
+		[XmlElement(type = typeof(global::java.lang.String), required = true)]
 		protected internal global::org.joda.time.DateTime updatedatetime;
 
 		[LineNumberTable(56)]
@@ -102,20 +102,20 @@ namespace be.belvilio.draratro.hubservices.core.v3
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo p0, StreamingContext p1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected Latestupdate(SerializationInfo p0, StreamingContext p1)
+		protected Latestupdate(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((global::java.lang.Object)this, p0);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

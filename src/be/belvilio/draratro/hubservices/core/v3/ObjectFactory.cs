@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using javax.xml.bind.annotation;
-using j = global::java;
-using ms = global::System;
 
 namespace be.belvilio.draratro.hubservices.core.v3
 {

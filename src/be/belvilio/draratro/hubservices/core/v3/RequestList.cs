@@ -7,7 +7,7 @@ using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.hubservices.core.v3
 {
-	[XmlRootElement(Name="RequestList", Namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
+	[XmlRootElement(name="RequestList", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
 	[Serializable]
 	public class RequestList : RequestListType
 	{

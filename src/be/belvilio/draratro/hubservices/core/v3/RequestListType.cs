@@ -20,7 +20,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	/// &lt;/complexType&gt;</pre>
 	/// </summary>
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name="RequestListType", PropOrder=new string[] { "paginationinfo" })]
+	[XmlType(name="RequestListType", propOrder=new string[] { "paginationinfo" })]
 	[Serializable]
 	public class RequestListType : RequestType, global::java.io.Serializable.__Interface
 	{

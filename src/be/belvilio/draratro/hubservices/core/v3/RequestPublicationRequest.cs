@@ -22,15 +22,15 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	/// &lt;/complexType&gt;</pre>
 	/// </summary>
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name="RequestPublicationRequestType", PropOrder=new string[] { "request", "select" })]
-	[XmlRootElement(Name="RequestPublicationRequest", Namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
+	[XmlType(name="RequestPublicationRequestType", propOrder=new string[] { "request", "select" })]
+	[XmlRootElement(name="RequestPublicationRequest", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
 	[Serializable]
 	public class RequestPublicationRequest : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal RequestType request;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal SelectRequestPublicationType select;
 
 		[LineNumberTable(47)]

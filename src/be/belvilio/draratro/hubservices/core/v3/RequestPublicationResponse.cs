@@ -22,15 +22,15 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	/// &lt;/complexType&gt;</pre>
 	/// </summary>
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name="RequestPublicationResponseType", PropOrder=new string[] { "response", "acknowledge" })]
-	[XmlRootElement(Name="RequestPublicationResponse", Namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
+	[XmlType(name="RequestPublicationResponseType", propOrder=new string[] { "response", "acknowledge" })]
+	[XmlRootElement(name="RequestPublicationResponse", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
 	[Serializable]
 	public class RequestPublicationResponse : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal ResponseType response;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal AcknowledgeType acknowledge;
 
 		[LineNumberTable(47)]

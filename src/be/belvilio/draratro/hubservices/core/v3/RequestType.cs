@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	/// &lt;/complexType&gt;</pre>
 	/// </summary>
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name="RequestType", PropOrder=new string[] { "id", "author", "date", "time", "maxrows", "breaktheglass" })]
+	[XmlType(name="RequestType", propOrder=new string[] { "id", "author", "date", "time", "maxrows", "breaktheglass" })]
 	[XmlSeeAlso(new Type[]
 	{
 		typeof(RequestListType)
@@ -36,17 +36,17 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	public class RequestType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.IDKMEHR id;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal global::be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType author;
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(global::be.draratro.technicalconnector.adapter.XmlDateAdapter))]
-		[XmlSchemaType(Name="date")]
+		[XmlSchemaType(name="date")]
 		protected internal global::org.joda.time.DateTime date;
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(global::be.draratro.technicalconnector.adapter.XmlTimeAdapter))]
-		[XmlSchemaType(Name="time")]
+		[XmlSchemaType(name="time")]
 		protected internal global::org.joda.time.DateTime time;
 		protected internal global::java.math.BigDecimal maxrows;
 		protected internal string breaktheglass;

@@ -27,24 +27,24 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	/// &lt;/complexType&gt;</pre>
 	/// </summary>
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name="ResponseListType", PropOrder=new string[] { "id", "author", "date", "time", "request", "paginationinfo" })]
+	[XmlType(name="ResponseListType", propOrder=new string[] { "id", "author", "date", "time", "request", "paginationinfo" })]
 	[Serializable]
 	public class ResponseListType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.IDKMEHR id;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal global::be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType author;
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(global::be.draratro.technicalconnector.adapter.XmlDateAdapter))]
-		[XmlSchemaType(Name="date")]
+		[XmlSchemaType(name="date")]
 		protected internal global::org.joda.time.DateTime date;
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(global::be.draratro.technicalconnector.adapter.XmlTimeAdapter))]
-		[XmlSchemaType(Name="time")]
+		[XmlSchemaType(name="time")]
 		protected internal global::org.joda.time.DateTime time;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal RequestListType request;
 		protected internal Paginationresponseinfo paginationinfo;
 

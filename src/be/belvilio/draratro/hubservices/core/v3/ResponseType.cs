@@ -26,24 +26,24 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	/// &lt;/complexType&gt;</pre>
 	/// </summary>
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name="ResponseType", PropOrder=new string[] { "id", "author", "date", "time", "request" })]
+	[XmlType(name="ResponseType", propOrder=new string[] { "id", "author", "date", "time", "request" })]
 	[Serializable]
 	public class ResponseType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.IDKMEHR id;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal global::be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType author;
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(global::be.draratro.technicalconnector.adapter.XmlDateAdapter))]
-		[XmlSchemaType(Name="date")]
+		[XmlSchemaType(name="date")]
 		protected internal global::org.joda.time.DateTime date;
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(global::be.draratro.technicalconnector.adapter.XmlTimeAdapter))]
-		[XmlSchemaType(Name="time")]
+		[XmlSchemaType(name="time")]
 		protected internal global::org.joda.time.DateTime time;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal RequestType request;
 
 		[LineNumberTable(57)]

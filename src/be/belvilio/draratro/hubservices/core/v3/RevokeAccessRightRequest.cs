@@ -22,15 +22,15 @@ namespace be.belvilio.draratro.hubservices.core.v3
 	/// &lt;/complexType&gt;</pre>
 	/// </summary>
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name="RevokeAccessRightRequestType", PropOrder=new string[] { "request", "accessright" })]
-	[XmlRootElement(Name="RevokeAccessRightRequest", Namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
+	[XmlType(name="RevokeAccessRightRequestType", propOrder=new string[] { "request", "accessright" })]
+	[XmlRootElement(name="RevokeAccessRightRequest", @namespace="http://www.draratro.belvilio.be/hubservices/protocol/v3")]
 	[Serializable]
 	public class RevokeAccessRightRequest : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal RequestType request;
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal SelectRevokeAccessRightType accessright;
 
 		[LineNumberTable(47)]

@@ -32,9 +32,9 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(RevokeTransactionRequest i)
+		public static implicit operator global::java.io.Serializable(RevokeTransactionRequest value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 		
 		[global::System.Security.SecurityCritical]
@@ -44,9 +44,9 @@ namespace be.belvilio.draratro.hubservices.core.v3
 			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]
