@@ -16,7 +16,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
         [global::javax.xml.bind.annotation.XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
         protected internal global::be.belvilio.draratro.hubservices.core.v1.AccessRightType accessright;
         
-        [global::IKVM.Attributes.LineNumberTable((ushort)47)]
+        [global::IKVM.Attributes.LineNumberTable(47)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PutAccessRightRequest()
         {

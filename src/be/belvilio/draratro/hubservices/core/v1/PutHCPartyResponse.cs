@@ -17,7 +17,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
         protected internal global::be.belvilio.draratro.hubservices.core.v1.AcknowledgeType acknowledge;
         protected internal global::be.belvilio.draratro.hubservices.core.v1.HCPartyAdaptedType hcparty;
         
-        [global::IKVM.Attributes.LineNumberTable((ushort)49)]
+        [global::IKVM.Attributes.LineNumberTable(49)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PutHCPartyResponse()
         {

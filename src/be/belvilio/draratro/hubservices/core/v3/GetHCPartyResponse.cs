@@ -49,7 +49,7 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
         protected internal HCPartyAdaptedType hcparty;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)49)]
+        [IKVM.Attributes.LineNumberTableAttribute(49)]
         public GetHCPartyResponse() {
         }
         

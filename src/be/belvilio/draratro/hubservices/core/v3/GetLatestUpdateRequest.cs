@@ -46,7 +46,7 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
         protected internal SelectGetLatestUpdateType select;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)47)]
+        [IKVM.Attributes.LineNumberTableAttribute(47)]
         public GetLatestUpdateRequest() {
         }
         

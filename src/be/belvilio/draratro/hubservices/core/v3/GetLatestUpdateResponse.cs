@@ -54,7 +54,7 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
         protected internal LatestUpdateListType latestupdatelist;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)49)]
+        [IKVM.Attributes.LineNumberTableAttribute(49)]
         public GetLatestUpdateResponse() {
         }
         

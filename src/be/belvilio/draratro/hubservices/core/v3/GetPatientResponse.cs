@@ -49,7 +49,7 @@ namespace be.belvilio.draratro.hubservices.core.v3 {
         protected internal be.belvilio.draratro.standards.kmehr.schema.v1.PersonType patient;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)50)]
+        [IKVM.Attributes.LineNumberTableAttribute(50)]
         public GetPatientResponse() {
         }
         
