@@ -1,0 +1,97 @@
+namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=8/5/0/2, Culture=neutral, PublicKeyToken=00d957d768bec828;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "SendTransactionResponseType", "propOrder", new object[] { (byte)91,
+		"response",
+		"acknowledge",
+		"kmehrmessage"
+	} })]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SendTransactionResponse", "namespace", "http://www.draratro.belvilio.be/messageservices/protocol/v1" })]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+		"java.io.Serializable"
+	})]
+	public class SendTransactionResponse : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		const long serialVersionUID = 1L;
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::be.belvilio.draratro.messageservices.lanvifen.core.v1.ResponseType response;
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true })]
+		protected internal global::be.belvilio.draratro.messageservices.lanvifen.core.v1.AcknowledgeType acknowledge;
+		protected internal global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.Kmehrmessage kmehrmessage;
+		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "messageProtocoleSchemaVersion" })]
+		protected internal global::java.math.BigDecimal messageProtocoleSchemaVersion;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(53)]
+		public SendTransactionResponse() : base()
+		{
+		}
+
+		public virtual global::be.belvilio.draratro.messageservices.lanvifen.core.v1.ResponseType getResponse()
+		{
+			return response;
+		}
+
+		public virtual void setResponse(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.ResponseType value)
+		{
+			response = value;
+		}
+
+		public virtual global::be.belvilio.draratro.messageservices.lanvifen.core.v1.AcknowledgeType getAcknowledge()
+		{
+			return acknowledge;
+		}
+
+		public virtual void setAcknowledge(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.AcknowledgeType value)
+		{
+			acknowledge = value;
+		}
+
+		public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.Kmehrmessage getKmehrmessage()
+		{
+			return kmehrmessage;
+		}
+
+		public virtual void setKmehrmessage(global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.Kmehrmessage value)
+		{
+			kmehrmessage = value;
+		}
+
+		public virtual global::java.math.BigDecimal getMessageProtocoleSchemaVersion()
+		{
+			return messageProtocoleSchemaVersion;
+		}
+
+		public virtual void setMessageProtocoleSchemaVersion(global::java.math.BigDecimal value)
+		{
+			messageProtocoleSchemaVersion = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.SendTransactionResponse c)
+		{
+			java.io.Serializable __dummy;
+			__dummy.__ref = c;
+			return __dummy;
+		}
+
+		[global::System.Security.SecurityCritical()]
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo c, global::System.Runtime.Serialization.StreamingContext d)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, c);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo c, global::System.Runtime.Serialization.StreamingContext d)
+		{
+			this.GetObjectData(c, d);
+		}
+
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		protected SendTransactionResponse(global::System.Runtime.Serialization.SerializationInfo c, global::System.Runtime.Serialization.StreamingContext d)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, c);
+		}
+	}
+}
