@@ -13,7 +13,7 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 {
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "AcknowledgeType", PropOrder = new string[]
+	[XmlType(name = "AcknowledgeType", propOrder = new string[]
 	{
 		"iscomplete",
 		"errors"
@@ -29,7 +29,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 
 		protected internal bool iscomplete;
 
-		[XmlElement(Name = "error")]
+		[XmlElement(name = "error")]
 		protected internal java.util.List errors;
 
 		public virtual bool isIscomplete()
@@ -39,8 +39,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 
 		public virtual void setIscomplete(bool value)
 		{
-			int num = value ? 1 : 0;
-			this.iscomplete = (num != 0);
+			this.iscomplete = value;
 		}
 
 		[LineNumberTable(new byte[]
@@ -64,9 +63,9 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[HideFromJava]
-		void ISerializable.GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(P_0, P_1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
@@ -78,15 +77,15 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[SecurityCritical, HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, P_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[HideFromJava]
-		protected AcknowledgeType(SerializationInfo P_0, StreamingContext P_1)
+		protected AcknowledgeType(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, P_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -11,7 +11,7 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 {
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "", PropOrder = new string[]
+	[XmlType(name = "", propOrder = new string[]
 	{
 		"cd"
 	})]
@@ -24,7 +24,7 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal CDCOUNTRY cd;
 
 		public virtual CDCOUNTRY getCd()
@@ -43,9 +43,9 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[HideFromJava]
-		void ISerializable.GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(P_0, P_1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
@@ -57,15 +57,15 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[SecurityCritical, HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, P_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[HideFromJava]
-		protected Nationality(SerializationInfo P_0, StreamingContext P_1)
+		protected Nationality(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, P_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

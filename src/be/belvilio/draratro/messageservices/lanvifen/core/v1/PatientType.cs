@@ -18,7 +18,7 @@ using org.joda.time;
 namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 {
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "patientType", PropOrder = new string[]
+	[XmlType(name = "patientType", propOrder = new string[]
 	{
 		"ids",
 		"firstnames",
@@ -47,10 +47,10 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Name = "id")]
+		[XmlElement(name = "id")]
 		protected internal java.util.List ids;
 
-		[XmlElement(Name = "firstname")]
+		[XmlElement(name = "firstname")]
 		protected internal java.util.List firstnames;
 
 		protected internal string familyname;
@@ -67,14 +67,14 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 
 		protected internal Nationality nationality;
 
-		[XmlElement(Name = "address")]
+		[XmlElement(name = "address")]
 		protected internal java.util.List addresses;
 
-		[XmlElement(Name = "telecom")]
+		[XmlElement(name = "telecom")]
 		protected internal java.util.List telecoms;
 
 		[XmlJavaTypeAdapter(typeof(CollapsedStringAdapter))]
-		[XmlSchemaType(Name = "language")]
+		[XmlSchemaType(name = "language")]
 		protected internal string usuallanguage;
 
 		protected internal ProfessionType profession;
@@ -83,12 +83,12 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 
 		protected internal MemberinsuranceType insurancymembership;
 
-		[XmlElement(Type = typeof(string))]
+		[XmlElement(type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(XmlDateTimeAdapter))]
-		[XmlSchemaType(Name = "dateTime")]
+		[XmlSchemaType(name = "dateTime")]
 		protected internal org.joda.time.DateTime recorddatetime;
 
-		[XmlElement(Name = "text")]
+		[XmlElement(name = "text")]
 		protected internal java.util.List texts;
 
 		[LineNumberTable(new byte[]
@@ -296,9 +296,9 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[HideFromJava]
-		void ISerializable.GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(P_0, P_1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
@@ -310,15 +310,15 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[SecurityCritical, HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, P_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[HideFromJava]
-		protected PatientType(SerializationInfo P_0, StreamingContext P_1)
+		protected PatientType(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, P_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -15,7 +15,7 @@ using org.joda.time;
 namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 {
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "RequestType", PropOrder = new string[]
+	[XmlType(name = "RequestType", propOrder = new string[]
 	{
 		"id",
 		"author",
@@ -32,20 +32,20 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 	{
 		private const long serialVersionUID = 1L;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal IDKMEHR id;
 
-		[XmlElement(Required = true)]
+		[XmlElement(required = true)]
 		protected internal AuthorType author;
 
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(XmlDateNoTzAdapter))]
-		[XmlSchemaType(Name = "date")]
+		[XmlSchemaType(name = "date")]
 		protected internal org.joda.time.DateTime date;
 
-		[XmlElement(Required = true, Type = typeof(string))]
+		[XmlElement(required = true, type = typeof(string))]
 		[XmlJavaTypeAdapter(typeof(XmlTimeNoTzAdapter))]
-		[XmlSchemaType(Name = "time")]
+		[XmlSchemaType(name = "time")]
 		protected internal org.joda.time.DateTime time;
 
 		protected internal java.math.BigDecimal maxrows;
@@ -106,9 +106,9 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[HideFromJava]
-		void ISerializable.GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(P_0, P_1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
@@ -120,15 +120,15 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[SecurityCritical, HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo P_0, StreamingContext P_1)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, P_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[HideFromJava]
-		protected RequestType(SerializationInfo P_0, StreamingContext P_1)
+		protected RequestType(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, P_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

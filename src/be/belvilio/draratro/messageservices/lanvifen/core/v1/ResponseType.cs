@@ -87,29 +87,29 @@ namespace be.belvilio.draratro.messageservices.lanvifen.core.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.ResponseType c)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.messageservices.lanvifen.core.v1.ResponseType value)
 		{
-			java.io.Serializable __dummy;
-			__dummy.__ref = c;
-			return __dummy;
+			java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		[global::System.Security.SecurityCritical()]
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo c, global::System.Runtime.Serialization.StreamingContext d)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, c);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo c, global::System.Runtime.Serialization.StreamingContext d)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(c, d);
+			this.GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
-		protected ResponseType(global::System.Runtime.Serialization.SerializationInfo c, global::System.Runtime.Serialization.StreamingContext d)
+		protected ResponseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, c);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }
