@@ -1,6 +1,6 @@
 // Stand-in for the JAXB annotations of javax.xml.bind.annotation as IKVM exposes them (not
 // served here). No marshalling runs in this library: they are metadata and only hold what
-// they are given, in both spellings the classes use. The constructor taking object[] is
+// they are given, under the annotations' own setting names. The constructor taking object[] is
 // IKVM's raw form: the Java annotation's type and its name/value pairs.
 using System;
 
@@ -54,11 +54,7 @@ namespace javax.xml.bind.annotation
 
 		public string name { get; set; }
 
-		public string Name { get => name; set => name = value; }
-
 		public string[] propOrder { get; set; }
-
-		public string[] PropOrder { get => propOrder; set => propOrder = value; }
 	}
 
 	[AttributeUsage(AttributeTargets.Class)]
@@ -77,11 +73,7 @@ namespace javax.xml.bind.annotation
 
 		public string name { get; set; }
 
-		public string Name { get => name; set => name = value; }
-
 		public string @namespace { get; set; }
-
-		public string Namespace { get => @namespace; set => @namespace = value; }
 	}
 
 	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Method)]
@@ -100,15 +92,9 @@ namespace javax.xml.bind.annotation
 
 		public string name { get; set; }
 
-		public string Name { get => name; set => name = value; }
-
 		public bool required { get; set; }
 
-		public bool Required { get => required; set => required = value; }
-
 		public Type type { get; set; }
-
-		public Type Type { get => type; set => type = value; }
 	}
 
 	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Method)]
@@ -148,8 +134,6 @@ namespace javax.xml.bind.annotation
 		public readonly object[] annotation;
 
 		public string name { get; set; }
-
-		public string Name { get => name; set => name = value; }
 	}
 
 	[AttributeUsage(AttributeTargets.Method)]
