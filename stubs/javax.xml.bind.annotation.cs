@@ -1,7 +1,7 @@
 // Stand-in for the JAXB annotations of javax.xml.bind.annotation as IKVM exposes them (not
 // served here). No marshalling runs in this library: they are metadata and only hold what
-// they are given, under the annotations' own setting names. The constructor taking object[] is
-// IKVM's raw form: the Java annotation's type and its name/value pairs.
+// they are given, under the annotations' own setting names. The constructor taking
+// object[] is IKVM's raw form: the Java annotation's type and its name/value pairs.
 using System;
 
 namespace javax.xml.bind.annotation
